@@ -24,9 +24,7 @@ public class BubbleSpawnPointController : MonoBehaviour
             // chosen on the previous spawn.
             Instantiate(BubblePrefab, transform.position, Quaternion.identity);
 
-            var offset = UnityEngine.Random.Range(DelayLower, DelayUpper);
-
-            nextGenTime = Time.time + offset;
+            nextGenTime = Time.time + UnityEngine.Random.Range(DelayLower, DelayUpper);
 
             // Both bounds are ints, so the int overload runs: whole-number spots from -8 up to 7,
             // excluding RightBoundary.
